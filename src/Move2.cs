@@ -30,24 +30,20 @@ public class Move2 : MonoBehaviour {
 			target = -45;
 			springStrength = tightSpringStrength;
 		}
-		int target2 = target;
 		// JointSpring is a struct: edit a copy and assign it back, or the joint never changes.
 		JointSpring spring = this.GetComponent<HingeJoint>().spring;
-		(spring).targetPosition = target2;
-		(this.GetComponent<HingeJoint>().spring) = spring;
+		spring.targetPosition = target;
+		this.GetComponent<HingeJoint>().spring = spring;
 		// The paired paddle gets the same target and strength, so both swing together.
-		int target3 = target;
 		JointSpring spring2 = other.GetComponent<HingeJoint>().spring;
-		(spring2).targetPosition = target3;
-		(other.GetComponent<HingeJoint>().spring) = spring2;
-		int springStrength2 = springStrength;
+		spring2.targetPosition = target;
+		other.GetComponent<HingeJoint>().spring = spring2;
 		JointSpring spring3 = this.GetComponent<HingeJoint>().spring;
-		(spring3).spring = springStrength2;
-		(this.GetComponent<HingeJoint>().spring) = spring3;
-		int springStrength3 = springStrength;
+		spring3.spring = springStrength;
+		this.GetComponent<HingeJoint>().spring = spring3;
 		JointSpring spring4 = other.GetComponent<HingeJoint>().spring;
-		(spring4).spring = springStrength3;
-		(other.GetComponent<HingeJoint>().spring) = spring4;		
+		spring4.spring = springStrength;
+		other.GetComponent<HingeJoint>().spring = spring4;		
 	}
 	public void Main() {
 	
